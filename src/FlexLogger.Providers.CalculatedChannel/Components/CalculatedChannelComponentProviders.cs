@@ -11,7 +11,7 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.FeatureToggles.IFeatureTogglesProvider", "Metadata", StandardDictionaryGeneratorStub.j("Weight", 0.0, "FeatureCategory", new [] { "Channel Specification", "Channel Specification" }, "FeatureName", new [] { "Enable the ability to multiselct and configure Formula Channels.", "Enable the ability to multiselct and configure Statistics Channels." }, "LearnMoreLink", new string[] { null, null }, "FeatureTogglePreferenceName", new [] { "FlexLogger.CalculatedChannel.FeatureToggle.FormulaChannelsBatchChannelConfiguration", "FlexLogger.CalculatedChannel.FeatureToggle.StatisticsChannelsBatchChannelConfiguration" }, "RequiredFeatureToggles", new IEnumerable<string>[] { new string[0], new string[0] }, "EnabledAtReadiness", new Int32[] { 3, 3 }, "UserVisibleAtReadiness", new Int32[] { 2, 2 }, "ExportTypeIdentity", "NationalInstruments.FeatureToggles.IFeatureTogglesProvider"), "Accessors", 33554437))
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.FeatureToggles.IFeatureTogglesProvider", "Metadata", StandardDictionaryGeneratorStub.Create("Weight", 0.0, "FeatureCategory", new [] { "Channel Specification", "Channel Specification" }, "FeatureName", new [] { "Enable the ability to multiselct and configure Formula Channels.", "Enable the ability to multiselct and configure Statistics Channels." }, "LearnMoreLink", new string[] { null, null }, "FeatureTogglePreferenceName", new [] { "FlexLogger.CalculatedChannel.FeatureToggle.FormulaChannelsBatchChannelConfiguration", "FlexLogger.CalculatedChannel.FeatureToggle.StatisticsChannelsBatchChannelConfiguration" }, "RequiredFeatureToggles", new IEnumerable<string>[] { new string[0], new string[0] }, "EnabledAtReadiness", new Int32[] { 3, 3 }, "UserVisibleAtReadiness", new Int32[] { 2, 2 }, "ExportTypeIdentity", "NationalInstruments.FeatureToggles.IFeatureTogglesProvider"), "Accessors", 33554437))
         };
     }
 
@@ -20,7 +20,7 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.IOTable.IGroupStyleProviderFactory", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.IOTable.IGroupStyleProviderFactory"), "Accessors", 33554439))
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.IOTable.IGroupStyleProviderFactory", "Metadata", StandardDictionaryGeneratorStub.Create("ExportTypeIdentity", "NationalInstruments.IOTable.IGroupStyleProviderFactory"), "Accessors", 33554439))
         };
     }
 
@@ -29,7 +29,7 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.DynamicProperties.INamespaceSchema", "Metadata", StandardDictionaryGeneratorStub.e("NamespaceName", "http://www.ni.com/Lumberjack.Providers.CalculatedChannel", "SchemaVersion", "9.0.0f0", "ExportTypeIdentity", "NationalInstruments.DynamicProperties.INamespaceSchema", "System.ComponentModel.Composition.CreationPolicy", System.ComponentModel.Composition.CreationPolicy.Shared), "Accessors", 33554441))
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.DynamicProperties.INamespaceSchema", "Metadata", StandardDictionaryGeneratorStub.Create("NamespaceName", "http://www.ni.com/Lumberjack.Providers.CalculatedChannel", "SchemaVersion", "9.0.0f0", "ExportTypeIdentity", "NationalInstruments.DynamicProperties.INamespaceSchema", "System.ComponentModel.Composition.CreationPolicy", System.ComponentModel.Composition.CreationPolicy.Shared), "Accessors", 33554441))
         };
     }
 
@@ -38,7 +38,7 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.IOTable.IGroupStyleProviderFactory", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.IOTable.IGroupStyleProviderFactory"), "Accessors", 33554442))
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.IOTable.IGroupStyleProviderFactory", "Metadata", StandardDictionaryGeneratorStub.Create("ExportTypeIdentity", "NationalInstruments.IOTable.IGroupStyleProviderFactory"), "Accessors", 33554442))
         };
     }
 
@@ -47,7 +47,7 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new [] { "CalculatedChannelProducer" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.CalculatedChannelProducerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663343))
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.Create("XmlLocalName", new [] { "CalculatedChannelProducer" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.CalculatedChannelProducerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663343))
         };
     }
 
@@ -56,7 +56,7 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new [] { "CalculatedChannelConsumer" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Statistics.CalculatedChannelConsumerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663352))
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.Create("XmlLocalName", new [] { "CalculatedChannelConsumer" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Statistics.CalculatedChannelConsumerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663352))
         };
     }
 
@@ -65,7 +65,7 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new [] { "FilterChannelOutput" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Statistics.FilterChannelProducerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663355))
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.Create("XmlLocalName", new [] { "FilterChannelOutput" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Statistics.FilterChannelProducerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663355))
         };
     }
 
@@ -74,7 +74,7 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33554449))
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.Create("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33554449))
         };
     }
 
@@ -83,7 +83,7 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new [] { "MeanBlockOutput" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Statistics.MeanBlockProducerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663436))
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.Create("XmlLocalName", new [] { "MeanBlockOutput" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Statistics.MeanBlockProducerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663436))
         };
     }
 
@@ -92,7 +92,7 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new [] { "RmsBlockOutput" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Statistics.RmsBlockProducerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663443))
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.Create("XmlLocalName", new [] { "RmsBlockOutput" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Statistics.RmsBlockProducerModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663443))
         };
     }
 
@@ -101,7 +101,7 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new [] { "StatisticsProvider" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Statistics.StatisticsModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663535))
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.Create("XmlLocalName", new [] { "StatisticsProvider" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Statistics.StatisticsModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663535))
         };
     }
 
@@ -110,8 +110,8 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IProcessingElementModelType", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IProcessingElementModelType"), "Accessors", 33554465)), 
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"), "Accessors", StandardDictionaryGeneratorStub.b("0", StandardDictionaryGeneratorStub.c("MetadataToken", 33555142, "Assembly", StandardDictionaryGeneratorStub.d("Location", "p:\\lvaddon\\FlexLogger\\localization\\flx_satellite\\trunk\\21.2\\objects\\flx_satellite\\win32U\\allproc\\mscs-14.0\\release\\NationalInstruments.FlexLogger.Core.DLL", "TimeStamp", 637623911238209863L, "FullName", "NationalInstruments.FlexLogger.Core, Version=9.0.0.0, Culture=neutral, PublicKeyToken=null")))))
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IProcessingElementModelType", "Metadata", StandardDictionaryGeneratorStub.Create("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IProcessingElementModelType"), "Accessors", 33554465)), 
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator", "Metadata", StandardDictionaryGeneratorStub.Create("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"), "Accessors", StandardDictionaryGeneratorStub.Create("0", StandardDictionaryGeneratorStub.Create("MetadataToken", 33555142, "Assembly", StandardDictionaryGeneratorStub.Create("Location", "p:\\lvaddon\\FlexLogger\\localization\\flx_satellite\\trunk\\21.2\\objects\\flx_satellite\\win32U\\allproc\\mscs-14.0\\release\\NationalInstruments.FlexLogger.Core.DLL", "TimeStamp", 637623911238209863L, "FullName", "NationalInstruments.FlexLogger.Core, Version=9.0.0.0, Culture=neutral, PublicKeyToken=null")))))
         };
     }
 
@@ -120,7 +120,7 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33554467))
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.Create("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33554467))
         };
     }
 
@@ -129,7 +129,7 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33554470))
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.Create("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33554470))
         };
     }
 
@@ -138,7 +138,7 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new [] { "VariableConsumer" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Variable.VariableConsumerChannel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663723))
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.Create("XmlLocalName", new [] { "VariableConsumer" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Variable.VariableConsumerChannel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663723))
         };
     }
 
@@ -147,8 +147,8 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new [] { "VariableProvider" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Variable.VariableProcessingElementModel(NationalInstruments.SourceModel.IElementCreateInfo,System.String)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663749)), 
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new [] { "VariableProvider" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Variable.VariableProcessingElementModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663750))
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.Create("XmlLocalName", new [] { "VariableProvider" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Variable.VariableProcessingElementModel(NationalInstruments.SourceModel.IElementCreateInfo,System.String)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663749)), 
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.Create("XmlLocalName", new [] { "VariableProvider" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Variable.VariableProcessingElementModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663750))
         };
     }
 
@@ -157,8 +157,8 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IProcessingElementModelType", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IProcessingElementModelType"), "Accessors", 33554482)), 
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"), "Accessors", StandardDictionaryGeneratorStub.b("0", StandardDictionaryGeneratorStub.c("MetadataToken", 33555142, "Assembly", StandardDictionaryGeneratorStub.d("Location", "p:\\lvaddon\\FlexLogger\\localization\\flx_satellite\\trunk\\21.2\\objects\\flx_satellite\\win32U\\allproc\\mscs-14.0\\release\\NationalInstruments.FlexLogger.Core.DLL", "TimeStamp", 637623911238209863L, "FullName", "NationalInstruments.FlexLogger.Core, Version=9.0.0.0, Culture=neutral, PublicKeyToken=null")))))
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IProcessingElementModelType", "Metadata", StandardDictionaryGeneratorStub.Create("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IProcessingElementModelType"), "Accessors", 33554482)), 
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator", "Metadata", StandardDictionaryGeneratorStub.Create("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"), "Accessors", StandardDictionaryGeneratorStub.Create("0", StandardDictionaryGeneratorStub.Create("MetadataToken", 33555142, "Assembly", StandardDictionaryGeneratorStub.Create("Location", "p:\\lvaddon\\FlexLogger\\localization\\flx_satellite\\trunk\\21.2\\objects\\flx_satellite\\win32U\\allproc\\mscs-14.0\\release\\NationalInstruments.FlexLogger.Core.DLL", "TimeStamp", 637623911238209863L, "FullName", "NationalInstruments.FlexLogger.Core, Version=9.0.0.0, Culture=neutral, PublicKeyToken=null")))))
         };
     }
 
@@ -167,7 +167,7 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new [] { "VariableProducer" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Variable.VariableProducerChannel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663770))
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.Create("XmlLocalName", new [] { "VariableProducer" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Variable.VariableProducerChannel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100663770))
         };
     }
 
@@ -176,7 +176,7 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new [] { "FormulaProvider" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Formula.FormulaModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100664014))
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.Create("XmlLocalName", new [] { "FormulaProvider" }, "XmlNamespace", new [] { "http://www.ni.com/Lumberjack.Providers.CalculatedChannel" }, "ExportTypeIdentity", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Formula.FormulaModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100664014))
         };
     }
 
@@ -185,8 +185,8 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IProcessingElementModelType", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IProcessingElementModelType"), "Accessors", 33554507)), 
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"), "Accessors", StandardDictionaryGeneratorStub.b("0", StandardDictionaryGeneratorStub.c("MetadataToken", 33555142, "Assembly", StandardDictionaryGeneratorStub.d("Location", "p:\\lvaddon\\FlexLogger\\localization\\flx_satellite\\trunk\\21.2\\objects\\flx_satellite\\win32U\\allproc\\mscs-14.0\\release\\NationalInstruments.FlexLogger.Core.DLL", "TimeStamp", 637623911238209863L, "FullName", "NationalInstruments.FlexLogger.Core, Version=9.0.0.0, Culture=neutral, PublicKeyToken=null")))))
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IProcessingElementModelType", "Metadata", StandardDictionaryGeneratorStub.Create("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IProcessingElementModelType"), "Accessors", 33554507)), 
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator", "Metadata", StandardDictionaryGeneratorStub.Create("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"), "Accessors", StandardDictionaryGeneratorStub.Create("0", StandardDictionaryGeneratorStub.Create("MetadataToken", 33555142, "Assembly", StandardDictionaryGeneratorStub.Create("Location", "p:\\lvaddon\\FlexLogger\\localization\\flx_satellite\\trunk\\21.2\\objects\\flx_satellite\\win32U\\allproc\\mscs-14.0\\release\\NationalInstruments.FlexLogger.Core.DLL", "TimeStamp", 637623911238209863L, "FullName", "NationalInstruments.FlexLogger.Core, Version=9.0.0.0, Culture=neutral, PublicKeyToken=null")))))
         };
     }
 
@@ -195,7 +195,7 @@ internal static class ExportsDefinitions0
     {
         return new ExportDefinition[]
         {
-            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "System.ComponentModel.TypeConverter", "Metadata", StandardDictionaryGeneratorStub.d("ConvertedType", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Statistics.ButterworthFilterType", "ConvertedTypeTag", "ButterworthFilterType", "ExportTypeIdentity", "System.ComponentModel.TypeConverter"), "Accessors", 33554527))
+            CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "System.ComponentModel.TypeConverter", "Metadata", StandardDictionaryGeneratorStub.Create("ConvertedType", "NationalInstruments.Restricted.Lumberjack.Providers.CalculatedChannel.Statistics.ButterworthFilterType", "ConvertedTypeTag", "ButterworthFilterType", "ExportTypeIdentity", "System.ComponentModel.TypeConverter"), "Accessors", 33554527))
         };
     }
 }
@@ -207,7 +207,7 @@ internal static class ImportsDefinitions0
     {
         return new ImportDefinition[]
         {
-            CachingStub0.CreateImportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Composition.ICompositionHost", "RequiredTypeIdentity", "NationalInstruments.Composition.ICompositionHost", "Accessors", StandardDictionaryGeneratorStub.c("0", StandardDictionaryGeneratorStub.c("MetadataToken", 100679126, "Assembly", StandardDictionaryGeneratorStub.d("Location", "p:\\lvaddon\\FlexLogger\\localization\\flx_satellite\\trunk\\21.2\\objects\\flx_satellite\\win32U\\allproc\\mscs-14.0\\release\\NationalInstruments.PlatformFramework.DLL", "TimeStamp", 637623911249270712L, "FullName", "NationalInstruments.PlatformFramework, Version=9.0.0.0, Culture=neutral, PublicKeyToken=null")), "1", StandardDictionaryGeneratorStub.c("MetadataToken", 100679127, "Assembly", StandardDictionaryGeneratorStub.d("Location", "p:\\lvaddon\\FlexLogger\\localization\\flx_satellite\\trunk\\21.2\\objects\\flx_satellite\\win32U\\allproc\\mscs-14.0\\release\\NationalInstruments.PlatformFramework.DLL", "TimeStamp", 637623911249270712L, "FullName", "NationalInstruments.PlatformFramework, Version=9.0.0.0, Culture=neutral, PublicKeyToken=null")))))
+            CachingStub0.CreateImportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.Composition.ICompositionHost", "RequiredTypeIdentity", "NationalInstruments.Composition.ICompositionHost", "Accessors", StandardDictionaryGeneratorStub.Create("0", StandardDictionaryGeneratorStub.Create("MetadataToken", 100679126, "Assembly", StandardDictionaryGeneratorStub.Create("Location", "p:\\lvaddon\\FlexLogger\\localization\\flx_satellite\\trunk\\21.2\\objects\\flx_satellite\\win32U\\allproc\\mscs-14.0\\release\\NationalInstruments.PlatformFramework.DLL", "TimeStamp", 637623911249270712L, "FullName", "NationalInstruments.PlatformFramework, Version=9.0.0.0, Culture=neutral, PublicKeyToken=null")), "1", StandardDictionaryGeneratorStub.Create("MetadataToken", 100679127, "Assembly", StandardDictionaryGeneratorStub.Create("Location", "p:\\lvaddon\\FlexLogger\\localization\\flx_satellite\\trunk\\21.2\\objects\\flx_satellite\\win32U\\allproc\\mscs-14.0\\release\\NationalInstruments.PlatformFramework.DLL", "TimeStamp", 637623911249270712L, "FullName", "NationalInstruments.PlatformFramework, Version=9.0.0.0, Culture=neutral, PublicKeyToken=null")))))
         };
     }
 
@@ -216,7 +216,7 @@ internal static class ImportsDefinitions0
     {
         return new ImportDefinition[]
         {
-            CachingStub0.CreateImportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Composition.ICompositionHost", "RequiredTypeIdentity", "NationalInstruments.Composition.ICompositionHost", "Accessors", new [] { 100663552, 100663553 }))
+            CachingStub0.CreateImportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.Composition.ICompositionHost", "RequiredTypeIdentity", "NationalInstruments.Composition.ICompositionHost", "Accessors", new [] { 100663552, 100663553 }))
         };
     }
 
@@ -225,7 +225,7 @@ internal static class ImportsDefinitions0
     {
         return new ImportDefinition[]
         {
-            CachingStub0.CreateImportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Composition.ICompositionHost", "RequiredTypeIdentity", "NationalInstruments.Composition.ICompositionHost", "Accessors", new [] { 100663755, 100663756 }))
+            CachingStub0.CreateImportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.Composition.ICompositionHost", "RequiredTypeIdentity", "NationalInstruments.Composition.ICompositionHost", "Accessors", new [] { 100663755, 100663756 }))
         };
     }
 
@@ -234,7 +234,7 @@ internal static class ImportsDefinitions0
     {
         return new ImportDefinition[]
         {
-            CachingStub0.CreateImportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Composition.ICompositionHost", "RequiredTypeIdentity", "NationalInstruments.Composition.ICompositionHost", "Accessors", new [] { 100664075, 100664076 }))
+            CachingStub0.CreateImportDefinition(@as, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.Composition.ICompositionHost", "RequiredTypeIdentity", "NationalInstruments.Composition.ICompositionHost", "Accessors", new [] { 100664075, 100664076 }))
         };
     }
 }

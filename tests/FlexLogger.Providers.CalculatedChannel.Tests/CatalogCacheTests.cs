@@ -54,7 +54,7 @@ public class CatalogCacheTests {
     }
 
     [Fact]
-    public void PartsCarryTheirMetadataAndOnlyProcessingPartsImportTheHost() {
+    public void PartsCarryTheirMetadataAndOnlyPartsWithImportsImportTheHost() {
         var importingParts = new[] { 33554441, 33554465, 33554482, 33554507 };
         foreach (var contract in PartTypesByContract) {
             var parts = Program.GetParts(contract.Key);

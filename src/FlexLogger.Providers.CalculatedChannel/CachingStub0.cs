@@ -33,7 +33,7 @@ public static class CachingStub0 {
     public static IDictionary<string, object> GetCatalogMetadata() {
         var assembly = StandardDictionaryGeneratorStub.Create(
             "Location", "p:\\lvaddon\\FlexLogger\\localization\\flx_satellite\\trunk\\21.2\\objects\\flx_satellite\\win32U\\allproc\\mscs-14.0\\release\\NationalInstruments.FlexLogger.Providers.CalculatedChannel.DLL",
-            "TimeStamp", (object)637623911238849911L,
+            "TimeStamp", 637623911238849911L,
             "FullName", "NationalInstruments.FlexLogger.Providers.CalculatedChannel, Version=9.0.0.0, Culture=neutral, PublicKeyToken=null");
         return StandardDictionaryGeneratorStub.Create(
             "Assembly", assembly,

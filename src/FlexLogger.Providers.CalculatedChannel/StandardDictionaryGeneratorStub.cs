@@ -94,7 +94,4 @@ internal abstract class StandardDictionaryGeneratorStub {
         dictionary.Add(key9, value9);
         return dictionary;
     }
-
-    public StandardDictionaryGeneratorStub() {
-    }
 }
